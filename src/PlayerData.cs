@@ -1,0 +1,4 @@
+public class PlayerData {
+	
+	public bool TipsInfiniteLevelFlag;
+}

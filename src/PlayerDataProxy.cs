@@ -1,0 +1,4 @@
+public class PlayerDataProxy {
+	
+	public int UnlockNewMusic;
+}

@@ -1,0 +1,4 @@
+public class ProxyManager {
+	
+	public static PlayerDataProxy playerDataProxy = new PlayerDataProxy();
+}

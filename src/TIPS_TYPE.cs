@@ -1,0 +1,4 @@
+public enum TIPS_TYPE {
+	INFINITE_LEVEL,
+	MUSIC_BANK
+}
