@@ -30,9 +30,7 @@ public class TipsItem : MonoBehaviour {
 		// than these two always stay visible.
 		if(TipsType == TIPS_TYPE.INFINITE_LEVEL)
 		{
-			PlayerData mPlayerData = PlayerDataPrefs.GetSingleton().GetPlayerData();
-			
-			if(mPlayerData.TipsInfiniteLevelFlag)
+			if(PlayerDataPrefs.GetSingleton().GetPlayerData().TipsInfiniteLevelFlag)
 			{
 				this.Close();
 			}else{
